@@ -1,0 +1,28 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace Telbezo.Palplus.Resources.Tests
+{
+    public class ResourceClassTests
+    {
+        [Theory]
+        [InlineData(typeof(TerminalImages))]
+        [InlineData(typeof(ControlsImages))]
+        public void EveryResourcePropertyReturnsItsValue(Type resourceClass)
+        {
+            var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(p => p.Name != "ResourceManager" && p.Name != "Culture")
+                .ToList();
+            Assert.NotEmpty(properties);
+            foreach (var property in properties)
+            {
+                var value = property.GetValue(null);
+                Assert.True(value != null, property.Name + " returned null");
+                if (value is string text)
+                    Assert.True(text.Length > 0, property.Name + " is empty");
+            }
+        }
+    }
+}
