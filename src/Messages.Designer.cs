@@ -2656,7 +2656,7 @@ namespace Telbezo.Palplus.Resources {
         
         public static string InjectSampleGC_PenetrationDepthTooSmall {
             get {
-                return ResourceManager.GetString("InjectSampleGC_PenetrationDepthTooSmall", resourceCulture);
+                return ResourceManager.GetString("InjectSampleGc_PenetrationDepthTooSmall", resourceCulture);
             }
         }
         

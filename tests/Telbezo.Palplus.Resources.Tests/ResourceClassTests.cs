@@ -10,6 +10,7 @@ namespace Telbezo.Palplus.Resources.Tests
         [Theory]
         [InlineData(typeof(TerminalImages))]
         [InlineData(typeof(ControlsImages))]
+        [InlineData(typeof(Messages))]
         public void EveryResourcePropertyReturnsItsValue(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
@@ -22,6 +23,18 @@ namespace Telbezo.Palplus.Resources.Tests
                 Assert.True(value != null, property.Name + " returned null");
                 if (value is string text)
                     Assert.True(text.Length > 0, property.Name + " is empty");
+            }
+        }
+
+        [Fact]
+        public void EveryMessagesKeyIsItsOwnNameAndFindsAText()
+        {
+            foreach (var property in typeof(MessagesKeys).GetProperties(BindingFlags.Public | BindingFlags.Static))
+            {
+                var key = (string)property.GetValue(null);
+                Assert.Equal(property.Name, key);
+                var text = Messages.ResourceManager.GetString(key);
+                Assert.False(string.IsNullOrEmpty(text), key + " finds no text");
             }
         }
     }
