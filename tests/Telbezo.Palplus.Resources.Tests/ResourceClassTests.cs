@@ -11,6 +11,7 @@ namespace Telbezo.Palplus.Resources.Tests
         [InlineData(typeof(TerminalImages))]
         [InlineData(typeof(ControlsImages))]
         [InlineData(typeof(Messages))]
+        [InlineData(typeof(TerminalResources))]
         public void EveryResourcePropertyReturnsItsValue(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
