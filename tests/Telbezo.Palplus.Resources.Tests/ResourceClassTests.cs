@@ -12,6 +12,8 @@ namespace Telbezo.Palplus.Resources.Tests
         [InlineData(typeof(ControlsImages))]
         [InlineData(typeof(Messages))]
         [InlineData(typeof(TerminalResources))]
+        [InlineData(typeof(ControlsResources))]
+        [InlineData(typeof(CoreActivityResources))]
         public void EveryResourcePropertyReturnsItsValue(Type resourceClass)
         {
             var properties = resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static)
