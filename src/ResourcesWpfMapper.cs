@@ -86,6 +86,7 @@ namespace Telbezo.Palplus.Resources
 
             var stream = new MemoryStream();
             resource.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
+            resource.Dispose();
             stream.Seek(0, SeekOrigin.Begin);
 
             source = CreateBitmapSourceFromBitmap(stream);
