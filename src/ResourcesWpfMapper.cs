@@ -8,16 +8,16 @@ namespace Telbezo.Palplus.Resources
 {
     public class ResourcesWpfMapper
     {
-        private static ResourcesWpfMapper _terminalResource = null;
-        private static ResourcesWpfMapper _controlResource = null;
+        private static ResourcesWpfMapper _terminalImages = null;
+        private static ResourcesWpfMapper _controlImages = null;
 
         public static ResourcesWpfMapper TerminalImages
         {
             get
             {
-                if (_terminalResource == null)
-                    _terminalResource = new ResourcesWpfMapper(Telbezo.Palplus.Resources.TerminalImages.ResourceManager);
-                return _terminalResource;
+                if (_terminalImages == null)
+                    _terminalImages = new ResourcesWpfMapper(Telbezo.Palplus.Resources.TerminalImages.ResourceManager);
+                return _terminalImages;
             }
         }
 
@@ -25,9 +25,9 @@ namespace Telbezo.Palplus.Resources
         {
             get
             {
-                if (_controlResource == null)
-                    _controlResource = new ResourcesWpfMapper(ControlsImages.ResourceManager);
-                return _controlResource;
+                if (_controlImages == null)
+                    _controlImages = new ResourcesWpfMapper(ControlsImages.ResourceManager);
+                return _controlImages;
             }
         }
 
