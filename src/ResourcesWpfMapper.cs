@@ -89,7 +89,7 @@ namespace Telbezo.Palplus.Resources
             resource.Dispose();
             stream.Seek(0, SeekOrigin.Begin);
 
-            source = CreateBitmapSourceFromBitmap(stream);
+            source = CreateBitmapSourceFromStream(stream);
 
             // Only successful lookups are cached, so a missing name queries the ResourceManager
             // again on every call.
@@ -97,7 +97,7 @@ namespace Telbezo.Palplus.Resources
             return source;
         }
 
-        private BitmapSource CreateBitmapSourceFromBitmap(Stream stream)
+        private BitmapSource CreateBitmapSourceFromStream(Stream stream)
         {
             // OnLoad decodes all pixels up front, so nothing reads the stream later; Single()
             // throws unless the decoder yields exactly one frame.
